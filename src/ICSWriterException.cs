@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace ICSWriter
 {
@@ -20,7 +19,6 @@ namespace ICSWriter
         /// </summary>
         public string WriterMessage
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return f_Message; }
         }
 
@@ -29,7 +27,6 @@ namespace ICSWriter
         /// </summary>
         public int ErrorCode
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return f_ErrorCode; }
         }
 
@@ -37,7 +34,6 @@ namespace ICSWriter
         /// Constructor to construct exception using string
         /// </summary>
         /// <param name="p_Message">Exception Message</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ICSWriterException(string p_Message)
         {
             // ErrorCode is not set here and stays 0, which sets free-text errors apart from the
@@ -49,7 +45,6 @@ namespace ICSWriter
         /// Constructor to construct exception using ICSErrorCode Enum values
         /// </summary>
         /// <param name="p_objErrorCode">ICSErrorCode Enum</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal ICSWriterException(ICSErrorCode p_objErrorCode)
         {
             // Any enum value outside these three cases leaves WriterMessage null and ErrorCode 0.
